@@ -1,0 +1,11 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull1_0Library
+{
+  #region AuthenticateEventHandler
+
+  /// <summary>
+  /// Authentication callback
+  /// </summary>
+  public delegate void AuthenticateEventHandler(object sender, DevExtAuthenticateEventArgs e);
+  #endregion
+
+}

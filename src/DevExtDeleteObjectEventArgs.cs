@@ -1,0 +1,10 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull1_0Library
+{
+  #region DeleteObjectEventHandler
+
+  /// <summary>
+  /// Deletion request callback
+  /// </summary>
+  public delegate void DeleteObjectEventHandler(object sender, DevExtDeleteObjectEventArgs e);
+  #endregion
+}

@@ -1,0 +1,10 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull1_0Library
+{
+  #region DisconnectEventHandler
+
+  /// <summary>
+  /// End of connection callback
+  /// </summary>
+  public delegate void DisconnectEventHandler(object sender, DevExtDisconnectEventArgs e);
+  #endregion
+}

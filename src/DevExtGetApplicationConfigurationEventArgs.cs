@@ -1,0 +1,11 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull1_0Library
+{
+    #region GetApplicationConfigurationEventHandler
+
+    /// <summary>
+    /// Device Configuration acquisition request callback
+    /// </summary>
+    public delegate void GetApplicationConfigurationEventHandler(object sender, DevExtGetApplicationConfigurationEventArgs e);
+
+    #endregion
+}

@@ -1,0 +1,10 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull1_0Library
+{
+  #region GetDataEventHandler
+
+  /// <summary>
+  /// Print data acquisition request callback
+  /// </summary>
+  public delegate void GetDataEventHandler(object sender, DevExtGetDataEventArgs e);
+  #endregion
+}

@@ -1,0 +1,10 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull1_0Library
+{
+    #region SetPrintLimitationEventHandler
+
+    /// <summary>
+    /// Print suspend/release callback
+    /// </summary>
+    public delegate void SetPrintLimitationEventHandler(object sender, DevExtSetPrintLimitationEventArgs e);
+    #endregion
+}

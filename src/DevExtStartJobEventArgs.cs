@@ -1,0 +1,10 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull1_0Library
+{
+    #region StartJobEventHandler
+
+    /// <summary>
+    /// Job start notification callback
+    /// </summary>
+    public delegate void StartJobEventHandler(object sender, DevExtStartJobEventArgs e);
+    #endregion
+}
