@@ -8,4 +8,15 @@ namespace DRADEVIO.OpenAPISDK.MessagePull1_0Library
   public delegate void ConnectEventHandler(object sender, DevExtConnectEventArgs e);
 
   #endregion
+
+  #region DevExtConnectEventArgs
+
+  /// <summary>
+  /// Event args of the connection start callback
+  /// </summary>
+  public class DevExtConnectEventArgs : System.EventArgs
+  {
+  }
+
+  #endregion
 }

@@ -7,4 +7,14 @@ namespace DRADEVIO.OpenAPISDK.MessagePull1_0Library
   /// </summary>
   public delegate void DeleteObjectEventHandler(object sender, DevExtDeleteObjectEventArgs e);
   #endregion
+
+  #region DevExtDeleteObjectEventArgs
+
+  /// <summary>
+  /// Event args of the deletion request callback
+  /// </summary>
+  public class DevExtDeleteObjectEventArgs : System.EventArgs
+  {
+  }
+  #endregion
 }

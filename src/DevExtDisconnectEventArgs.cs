@@ -7,4 +7,14 @@ namespace DRADEVIO.OpenAPISDK.MessagePull1_0Library
   /// </summary>
   public delegate void DisconnectEventHandler(object sender, DevExtDisconnectEventArgs e);
   #endregion
+
+  #region DevExtDisconnectEventArgs
+
+  /// <summary>
+  /// Event args of the end of connection callback
+  /// </summary>
+  public class DevExtDisconnectEventArgs : System.EventArgs
+  {
+  }
+  #endregion
 }

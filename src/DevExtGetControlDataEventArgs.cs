@@ -7,4 +7,14 @@ namespace DRADEVIO.OpenAPISDK.MessagePull1_0Library
   /// </summary>
   public delegate void GetControlDataEventHandler(object sender, DevExtGetControlDataEventArgs e);
   #endregion
+
+  #region DevExtGetControlDataEventArgs
+
+  /// <summary>
+  /// Event args of the control data acquisition request callback
+  /// </summary>
+  public class DevExtGetControlDataEventArgs : System.EventArgs
+  {
+  }
+  #endregion
 }

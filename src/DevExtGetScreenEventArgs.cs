@@ -7,4 +7,14 @@ namespace DRADEVIO.OpenAPISDK.MessagePull1_0Library
   /// </summary>
   public delegate void GetScreenEventHandler(object sender, DevExtGetScreenEventArgs e);
   #endregion
+
+  #region DevExtGetScreenEventArgs
+
+  /// <summary>
+  /// Event args of the Screen Data (GUI) acquisition request callback
+  /// </summary>
+  public class DevExtGetScreenEventArgs : System.EventArgs
+  {
+  }
+  #endregion
 }

@@ -8,4 +8,15 @@ namespace DRADEVIO.OpenAPISDK.MessagePull1_0Library
     public delegate void JobStatusEventHandler(object sender, DevExtJobStatusEventArgs e);
 
     #endregion
+
+    #region DevExtJobStatusEventArgs
+
+    /// <summary>
+    /// Event args of the JobStatus acquisition request callback
+    /// </summary>
+    public class DevExtJobStatusEventArgs : System.EventArgs
+    {
+    }
+
+    #endregion
 }
