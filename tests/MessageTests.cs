@@ -53,6 +53,9 @@ namespace DRADEVIO.OpenAPISDK.MessagePull1_0Library.Tests
             ResultStatus statusCopy = new ResultStatus().XmlDeserialize(xml);
             Assert.Equal("500", statusCopy.ErrorInfo.Code);
             Assert.True(status.Equals(statusCopy));
+            statusCopy.ErrorInfo.Code = null;
+            Assert.False(status.Equals(statusCopy));
+            Assert.False(statusCopy.Equals(status));
         }
 
         [Fact]

@@ -32,16 +32,16 @@ namespace DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.ResultStatusNS
             {
                 return false;
             }
-            if (obj.Code != null)
+            if (obj.Code != null || m_Code != null)
             {
-                if (!obj.Code.Equals(m_Code))
+                if (!string.Equals(obj.Code, m_Code))
                 {
                     return false;
                 }
             }
-            if (obj.Description != null)
+            if (obj.Description != null || m_Description != null)
             {
-                if (!obj.Description.Equals(m_Description))
+                if (!string.Equals(obj.Description, m_Description))
                 {
                     return false;
                 }
