@@ -40,7 +40,13 @@ namespace DRADEVIO.OpenAPISDK.MessagePull1_0Library
             {
                 return null;
             }
-            return (object[])obj;
+            if (obj is object[])
+            {
+                return (object[])obj;
+            }
+            object[] items = new object[((Array)obj).Length];
+            ((Array)obj).CopyTo(items, 0);
+            return items;
         }
     }
 }
