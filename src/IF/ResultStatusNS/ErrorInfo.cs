@@ -32,19 +32,13 @@ namespace DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.ResultStatusNS
             {
                 return false;
             }
-            if (obj.Code != null || m_Code != null)
+            if (!string.Equals(obj.Code, m_Code))
             {
-                if (!string.Equals(obj.Code, m_Code))
-                {
-                    return false;
-                }
+                return false;
             }
-            if (obj.Description != null || m_Description != null)
+            if (!string.Equals(obj.Description, m_Description))
             {
-                if (!string.Equals(obj.Description, m_Description))
-                {
-                    return false;
-                }
+                return false;
             }
             return true;
         }
